@@ -16,12 +16,12 @@ namespace GarleFen.DB
         /// <summary>
         /// Holt die Datensätze für den Export aus der Datenbank
         /// </summary>
-        List<DTOKundenDaten> HoleDatenFürExport();
+        List<GarleFen.BL.UserData> HoleDatenFürExport();
 
         /// <summary>
         /// Holt einen Datensatz für den Export aus der Datenbank
         /// </summary>
         /// <param name="id">Id für die der Datensatz geholt wird</param>
-        DTOKundenDaten HoleDatensatzAnhandId(int id);
+        GarleFen.BL.UserData HoleDatensatzAnhandId(int id);
     }
 }

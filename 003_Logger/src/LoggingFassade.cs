@@ -2,6 +2,9 @@ using log4net;
 using System;
 using System.Reflection;
 
+// The Logger loads its own shipped log4net.config (copied to the output folder) on first use.
+[assembly: log4net.Config.XmlConfigurator(ConfigFile = "log4net.config")]
+
 namespace Logger
 {
     public static class LoggingFassade
