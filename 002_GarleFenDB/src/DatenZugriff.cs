@@ -46,16 +46,21 @@ namespace GarleFen.DB
                 verbindung.Open();
                 using (NpgsqlDataReader leser = befehl.ExecuteReader())
                 {
+                    // The property for each column, found once per query; null where none has its name (ID).
+                    var eigenschaften = new PropertyInfo[leser.FieldCount];
+                    for (int i = 0; i < leser.FieldCount; i++)
+                    {
+                        eigenschaften[i] = typeof(UserData).GetProperty(leser.GetName(i),
+                            BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+                    }
                     while (leser.Read())
                     {
                         var daten = new UserData();
                         for (int i = 0; i < leser.FieldCount; i++)
                         {
-                            PropertyInfo eigenschaft = typeof(UserData).GetProperty(leser.GetName(i),
-                                BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
-                            if (eigenschaft != null)
+                            if (eigenschaften[i] != null)
                             {
-                                eigenschaft.SetValue(daten, leser.IsDBNull(i) ? null : leser.GetString(i));
+                                eigenschaften[i].SetValue(daten, leser.IsDBNull(i) ? null : leser.GetString(i));
                             }
                         }
                         datensaetze.Add(daten);
