@@ -505,9 +505,9 @@ namespace GarleFen.BL
             // Null or empty input is returned as is, so callers may pass null and get null back.
             // This check must come before StartsWith, which throws on a null instance.
             if (String.IsNullOrEmpty(inp)) return inp;
-            // This is an ordinal-free StartsWith, so the comparison follows the current culture.
-            // The marker must sit at the very start and match case for the value to be decoded.
-            if (!inp.StartsWith("xb64x")) return inp;
+            // An ordinal StartsWith: the marker must sit at the very start and match case for the
+            // value to be decoded.
+            if (!inp.StartsWith("xb64x", StringComparison.Ordinal)) return inp;
             // Substring(5) drops exactly the marker's length. A changed marker needs a matching
             // length here. Convert.FromBase64String throws FormatException on malformed payloads,
             // and nothing here catches it, so a bad value fails the property assignment.

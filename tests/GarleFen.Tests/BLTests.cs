@@ -14,6 +14,8 @@ namespace GarleFen.Tests
             Assert.Equal("", "".eB64());
             Assert.Equal("YSUyMGI=", "YSUyMGI=".eB64());
             Assert.Equal("", "xb64x".eB64());
+            // An invisible character (here a byte order mark) before the marker: not prefixed.
+            Assert.Equal("\uFEFFxb64x Import", "\uFEFFxb64x Import".eB64());
         }
 
         [Fact]
