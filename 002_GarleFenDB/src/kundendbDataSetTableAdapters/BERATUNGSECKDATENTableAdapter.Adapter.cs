@@ -37,7 +37,7 @@ namespace GarleFen.DB.kundendbDataSetTableAdapters {
 
         protected internal NpgsqlDataAdapter Adapter {
             get {
-                if ((this._adapter == null)) {
+                if (this._adapter == null) {
                     this.InitAdapter();
                 }
                 return this._adapter;
